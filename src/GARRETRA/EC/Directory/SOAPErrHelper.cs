@@ -6,7 +6,7 @@ using ABCRESHUBLib;
 using System.IO;
 using System.Text;
 
-namespace GARRETRA.EC.Directory
+namespace garretra.abcm.ClientProxies
 {
     internal struct SOAPErrHelper
     {

@@ -5,7 +5,8 @@ using GARRETRA.EC.Utilities.Misc;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Design;
 using GARRETRA.BI.GARRETRAPlatform.CustomTokenManager;
-using GARRETRAServiceRegistry;
+using GARRETRA.EC.Directory.WebServices;
+using GARRETRA.EC.Directory.WebServices.ServiceRegistry;
 using System.Security;
 
 namespace garretra.abcm.ClientProxies
@@ -71,7 +72,7 @@ namespace garretra.abcm.ClientProxies
             var policy = new Policy(programassertions.ToArray());
             policy.Assertions.Add(new CustomPolicyAssertion());
             sr.SetPolicy(policy);
-            var services = sr.getServices();
+            var services = sr.GetServices();
 
             foreach (var service in services)
             {
@@ -105,7 +106,7 @@ namespace garretra.abcm.ClientProxies
             var policy = new Policy(programassertions.ToArray());
             policy.Assertions.Add(new CustomPolicyAssertion());
             sr.SetPolicy(policy);
-            var services = sr.getServices();
+            var services = sr.GetServices();
 
             foreach (var service in services)
             {

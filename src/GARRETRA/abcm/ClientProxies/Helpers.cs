@@ -1,4 +1,3 @@
-using EC.Utilities;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Security.Tokens;
 using Microsoft.Win32;

@@ -1,9 +1,6 @@
 using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using Microsoft.Web.Services3.Security;
 using Microsoft.Web.Services3.Security.Tokens;
-using Microsoft.Web.Services3.Security.Utility;
-using Microsoft.Web.Services3.Addressing;
 using GARRETRA.BI.GARRETRAPlatform.CustomTokenManager;
 using GARRETRA.EC.Directory.Metadata;
 

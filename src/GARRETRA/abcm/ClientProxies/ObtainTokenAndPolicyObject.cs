@@ -3,13 +3,12 @@ using System.Net;
 using GARRETRA.BI.GARRETRAPlatform.CustomTokenManager;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Description;
-using Microsoft.Web.Services3.Messaging;
 using Microsoft.Web.Services3.Security;
 using Microsoft.Web.Services3.Security.Tokens;
 using GARRETRA.EC.Directory.WebServices;
 using GARRETRA.EC.Directory.Metadata;
 using System.Timers;
+using AuthenticationManager = GARRETRA.EC.Directory.Metadata.AuthenticationManager;
 
 namespace garretra.abcm.ClientProxies
 {

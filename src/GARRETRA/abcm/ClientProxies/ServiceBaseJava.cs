@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Messaging;
 using Microsoft.Web.Services3.Design;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;

@@ -1,7 +1,6 @@
 using System;
 
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Configuration;
 using Microsoft.Web.Services3.Design;
 using Microsoft.Web.Services3.Security.Tokens;
 

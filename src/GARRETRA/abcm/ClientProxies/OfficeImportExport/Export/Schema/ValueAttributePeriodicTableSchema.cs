@@ -2,7 +2,6 @@
 
 using System.Collections;
 using garretra.abcm.ClientProxies.OfficeImportExport.Definitions;
-using EC.Utilities;
 
 #endregion
 

@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using garretra.abcm.ClientProxies.OfficeImportExport.Definitions;
-using EC.Utilities;
 
 #endregion
 

@@ -1,0 +1,364 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using System.Xml.Serialization;
+using GARRETRA.EC.Utilities.Misc;
+using Microsoft.Web.Services3.Security.Tokens;
+
+namespace AbmServer
+{
+    /// <summary>A call the server received: the service, the operation and the request's fields.</summary>
+    public class ReceivedCall
+    {
+        public string Service, Operation;
+        public IList<KeyValuePair<string, string>> Fields;
+
+        public string this[string field]
+        {
+            get { return Fields.Where(f => f.Key.Equals(field, StringComparison.OrdinalIgnoreCase)).Select(f => f.Value).FirstOrDefault(); }
+        }
+    }
+
+    /// <summary>A SOAP 1.1 fault in one of the two forms SOAPErrHelper reads.</summary>
+    public class SoapFaultException : Exception
+    {
+        public readonly string Details;
+        public readonly int? HResult2;
+
+        public SoapFaultException(string message, string details) : base(message) { Details = details; }
+        public SoapFaultException(string message, int hresult) : base(message) { HResult2 = hresult; }
+    }
+
+    /// <summary>
+    /// The stand-in application server: an HttpListener on 127.0.0.1 serving
+    /// http://127.0.0.1:PORT/abm/&lt;Service&gt;. It checks the wsse:Security token and, for every
+    /// service but LogonService, the ticket of the LogonHeader; LogonService runs the logon
+    /// protocol, and every other operation goes to the generic ItemStore.
+    /// </summary>
+    public class StandInServer : IDisposable
+    {
+        const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
+        const string WsseNs = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
+        const string WsuNs = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
+        const string FaultNs = "http://www.garretra.com/xml/schema/abm-svcs/fault";
+        const int E_ACCESSDENIED = unchecked((int)0x80070005);
+
+        private readonly HttpListener m_Listener = new HttpListener();
+        private readonly OperationCatalog m_Catalog;
+        private readonly List<ServerUser> m_Users;
+        private readonly Dictionary<string, string> m_ClientKeys = new Dictionary<string, string>();
+        private readonly Dictionary<string, ServerUser> m_Tickets = new Dictionary<string, ServerUser>();
+        private readonly Dictionary<string, KeyValuePair<string, DateTime>> m_Issued = new Dictionary<string, KeyValuePair<string, DateTime>>();
+        private Thread m_Thread;
+
+        public readonly ItemStore Store = new ItemStore();
+        public readonly List<ReceivedCall> Calls = new List<ReceivedCall>();
+
+        public StandInServer(int port, IEnumerable<ServerUser> users)
+        {
+            Port = port;
+            m_Users = users.ToList();
+            m_Catalog = new OperationCatalog(typeof(garretra.abcm.ClientProxies.ServiceBaseJava).Assembly,
+                typeof(GARRETRA.BI.GARRETRAPlatform.CustomTokenManager.AuthToken).Assembly);
+            m_Listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        }
+
+        public int Port { get; private set; }
+
+        /// <summary>The address a client's ServerURL takes; it ends in '/'.</summary>
+        public string BaseUrl { get { return "http://127.0.0.1:" + Port + "/abm/"; } }
+
+        /// <summary>A free loopback port for an in-process server.</summary>
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        public void Start()
+        {
+            m_Listener.Start();
+            m_Thread = new Thread(Serve) { IsBackground = true };
+            m_Thread.Start();
+        }
+
+        public void Dispose()
+        {
+            try { m_Listener.Close(); } catch (ObjectDisposedException) { }
+        }
+
+        private void Serve()
+        {
+            while (m_Listener.IsListening)
+            {
+                HttpListenerContext context;
+                try { context = m_Listener.GetContext(); }
+                catch (Exception) { return; }
+                ThreadPool.QueueUserWorkItem(_ => Respond(context));
+            }
+        }
+
+        private void Respond(HttpListenerContext context)
+        {
+            string reply;
+            int status = 200;
+            try
+            {
+                reply = Handle(context.Request);
+                if (reply == null)
+                    status = 202;
+            }
+            catch (SoapFaultException fault)
+            {
+                status = 500;
+                reply = FaultEnvelope(fault);
+            }
+            catch (Exception e)
+            {
+                status = 500;
+                reply = FaultEnvelope(new SoapFaultException(e.Message, e.ToString()));
+            }
+            try
+            {
+                context.Response.StatusCode = status;
+                byte[] body = Encoding.UTF8.GetBytes(reply ?? "");
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = body.Length;
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+            catch (Exception) { }
+        }
+
+        private string Handle(HttpListenerRequest request)
+        {
+            string service = request.Url.AbsolutePath.TrimEnd('/').Split('/').Last();
+            XmlDocument envelope = new XmlDocument();
+            using (StreamReader reader = new StreamReader(request.InputStream, Encoding.UTF8))
+                envelope.LoadXml(reader.ReadToEnd());
+            XmlNamespaceManager ns = new XmlNamespaceManager(envelope.NameTable);
+            ns.AddNamespace("s", SoapNs);
+            ns.AddNamespace("wsse", WsseNs);
+            ns.AddNamespace("wsu", WsuNs);
+            XmlElement body = (XmlElement)envelope.SelectSingleNode("/s:Envelope/s:Body", ns);
+            XmlElement first = body.ChildNodes.OfType<XmlElement>().FirstOrDefault();
+            Operation op = m_Catalog.Find(request.Headers["SOAPAction"], first?.NamespaceURI, first?.LocalName);
+            if (op == null)
+                throw new SoapFaultException("Unknown operation", "The service " + service + " has no operation " + (first?.LocalName ?? request.Headers["SOAPAction"]) + ".");
+
+            List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
+            if (first != null)
+                foreach (XmlElement child in first.ChildNodes.OfType<XmlElement>())
+                    fields.Add(new KeyValuePair<string, string>(child.LocalName, child.HasChildNodes && child.FirstChild is XmlElement ? child.InnerXml : child.InnerText));
+            string operation = op.ShortName(service);
+            lock (Calls)
+                Calls.Add(new ReceivedCall { Service = service, Operation = operation, Fields = fields });
+
+            string userName = CheckSecurity(envelope, ns);
+            Func<string, Type, string> answer;
+            if (service == "LogonService")
+                answer = Logon(operation, fields, userName);
+            else
+            {
+                CheckTicket(envelope, ns);
+                try
+                {
+                    answer = Store.Handle(service, operation, fields);
+                }
+                catch (ItemNotFoundException e)
+                {
+                    throw new SoapFaultException("Item not found", e.Message);
+                }
+            }
+            if (op.OneWay)
+                return null;
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body>"
+                + ResponseXml(op, answer) + "</soap:Body></soap:Envelope>";
+        }
+
+        /// <summary>
+        /// The UsernameToken must carry a PasswordText that decrypts to the user's password, or a
+        /// PasswordDigest of a credential the token service issued that is still alive.
+        /// </summary>
+        private string CheckSecurity(XmlDocument envelope, XmlNamespaceManager ns)
+        {
+            XmlNode token = envelope.SelectSingleNode("/s:Envelope/s:Header/wsse:Security/wsse:UsernameToken", ns);
+            if (token == null)
+                throw new SoapFaultException("ServiceException: the message has no security token", E_ACCESSDENIED);
+            string name = token.SelectSingleNode("wsse:Username", ns)?.InnerText ?? "";
+            XmlElement password = (XmlElement)token.SelectSingleNode("wsse:Password", ns);
+            if (password != null && password.GetAttribute("Type") == UsernameToken.PasswordDigestType)
+            {
+                KeyValuePair<string, DateTime> issued;
+                lock (m_Issued)
+                    if (m_Issued.TryGetValue(name, out issued) && issued.Value > DateTime.UtcNow)
+                    {
+                        byte[] nonce = System.Convert.FromBase64String(token.SelectSingleNode("wsse:Nonce", ns).InnerText);
+                        string created = token.SelectSingleNode("wsu:Created", ns).InnerText;
+                        if (UsernameToken.ComputeDigest(nonce, created, issued.Key) == password.InnerText)
+                            return name;
+                    }
+            }
+            else if (password != null)
+            {
+                ServerUser user = m_Users.FirstOrDefault(u => u.Name == name);
+                string clear = null;
+                try { clear = new NetworkCredential("", GARRETRAEncryption.Decrypt(password.InnerText, GARRETRAEncoding.GARRETRA003)).Password; }
+                catch (Exception e) when (e is CryptographicException || e is System.FormatException) { }
+                if (user != null && clear == user.Password)
+                    return name;
+            }
+            throw new SoapFaultException("ServiceException: the security token of " + name + " is not valid", E_ACCESSDENIED);
+        }
+
+        private void CheckTicket(XmlDocument envelope, XmlNamespaceManager ns)
+        {
+            XmlNode ticket = envelope.SelectSingleNode("/s:Envelope/s:Header/*[local-name()='LogonHeader']/*[local-name()='ServiceTicket']", ns);
+            lock (m_Tickets)
+                if (ticket != null && m_Tickets.ContainsKey(ticket.InnerText))
+                    return;
+            throw new SoapFaultException("ServiceException: no valid service ticket", E_ACCESSDENIED);
+        }
+
+        /// <summary>The logon protocol: service key, service ticket, release.</summary>
+        private Func<string, Type, string> Logon(string operation, List<KeyValuePair<string, string>> fields, string tokenUser)
+        {
+            Func<string, string> field = n => fields.Where(f => f.Key == n).Select(f => f.Value).FirstOrDefault() ?? "";
+            OESCRIPTUTILSLib.OeExpandoClass crypto = new OESCRIPTUTILSLib.OeExpandoClass();
+            string value;
+            if (operation == "GetServiceKey")
+            {
+                string userName = field("userName");
+                if (!m_Users.Any(u => u.Name == userName))
+                    throw new SoapFaultException("Unknown user", "The server has no user " + userName + ".");
+                string clientKey = Guid.NewGuid().ToString("N");
+                lock (m_ClientKeys)
+                    m_ClientKeys[clientKey] = userName;
+                value = crypto.Encrypt(field("productKey") + "|" + userName + "|" + clientKey, "1");
+            }
+            else if (operation == "GetServiceTicket")
+            {
+                string clientKey = crypto.Decrypt(field("clientKey"), "1");
+                string configuration = crypto.Decrypt(field("configuration"), "1");
+                string userName;
+                lock (m_ClientKeys)
+                {
+                    if (!m_ClientKeys.TryGetValue(clientKey, out userName))
+                        throw new SoapFaultException("Invalid client key", "The client key was not given out by this server.");
+                    m_ClientKeys.Remove(clientKey);
+                }
+                ServerUser user = m_Users.First(u => u.Name == userName);
+                string ticket = Guid.NewGuid().ToString("N");
+                lock (m_Tickets)
+                    m_Tickets[ticket] = user;
+                StringBuilder sb = new StringBuilder();
+                using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                {
+                    w.WriteStartElement("ticket");
+                    w.WriteElementString("serviceTicket", ticket);
+                    w.WriteElementString("role", user.Role);
+                    w.WriteElementString("preferences", "");
+                    w.WriteElementString("message", configuration);
+                    w.WriteElementString("userid", user.Name);
+                    w.WriteElementString("metadataUser", user.MetadataUser);
+                    w.WriteEndElement();
+                }
+                value = sb.ToString();
+            }
+            else if (operation == "ReleaseServiceTicket")
+            {
+                lock (m_Tickets)
+                    value = m_Tickets.Remove(field("ticket")) ? "true" : "false";
+            }
+            else
+                throw new SoapFaultException("Unknown operation", "LogonService has no operation " + operation + ".");
+            return (name, type) => value;
+        }
+
+        /// <summary>The response element the proxy method declares, each field answered by name and type.</summary>
+        private static string ResponseXml(Operation op, Func<string, Type, string> answer)
+        {
+            MethodInfo method = op.Method;
+            StringBuilder sb = new StringBuilder();
+            XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = true };
+            if (op.Bare)
+            {
+                Type type = method.ReturnType;
+                if (type == typeof(void))
+                    return "";
+                object value;
+                if (type == typeof(string) || type.IsPrimitive)
+                    value = Convert(answer(op.ResponseName, type), type);
+                else
+                {
+                    value = Activator.CreateInstance(type);
+                    foreach (PropertyInfo p in type.GetProperties().Where(p => p.CanWrite && p.GetCustomAttribute<XmlIgnoreAttribute>() == null))
+                        p.SetValue(value, Convert(answer(p.Name, p.PropertyType), p.PropertyType));
+                    foreach (PropertyInfo p in type.GetProperties().Where(p => p.Name.EndsWith("Specified") && p.PropertyType == typeof(bool)))
+                        p.SetValue(value, true);
+                }
+                XmlSerializer serializer = new XmlSerializer(type, new XmlRootAttribute(op.ResponseName) { Namespace = op.ResponseNamespace });
+                using (XmlWriter w = XmlWriter.Create(sb, settings))
+                    serializer.Serialize(w, value);
+                return sb.ToString();
+            }
+            using (XmlWriter w = XmlWriter.Create(sb, settings))
+            {
+                w.WriteStartElement(op.ResponseName, op.ResponseNamespace);
+                if (method.ReturnType != typeof(void))
+                {
+                    XmlElementAttribute ret = method.ReturnParameter.GetCustomAttribute<XmlElementAttribute>();
+                    string name = string.IsNullOrEmpty(ret?.ElementName) ? method.Name + "Result" : ret.ElementName;
+                    w.WriteElementString(name, op.ResponseNamespace, answer(name, method.ReturnType));
+                }
+                foreach (ParameterInfo p in method.GetParameters().Where(p => p.ParameterType.IsByRef && p.GetCustomAttribute<XmlIgnoreAttribute>() == null))
+                    w.WriteElementString(p.Name, op.ResponseNamespace, answer(p.Name, p.ParameterType.GetElementType()));
+                w.WriteEndElement();
+            }
+            return sb.ToString();
+        }
+
+        private static object Convert(string text, Type type)
+        {
+            if (type == typeof(string))
+                return text;
+            if (type == typeof(bool))
+                return text == "true" || text == "1";
+            if (type == typeof(DateTime))
+                return XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.Utc);
+            if (type.IsPrimitive)
+                return System.Convert.ChangeType(double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double d) ? d : 0, type);
+            return null;
+        }
+
+        /// <summary>
+        /// The detail's text is the XML SOAPErrHelper parses: the SoapExceptionDetails form, or
+        /// the HRESULT form.
+        /// </summary>
+        private static string FaultEnvelope(SoapFaultException fault)
+        {
+            string detail = fault.HResult2.HasValue
+                ? "<HRESULT value=\"" + fault.HResult2.Value + "\"/>"
+                : "<SASABM:SoapExceptionDetailedMessage xmlns:SASABM=\"" + FaultNs + "\"><SASABM:SoapExceptionMessage>" + SecurityElementEscape(fault.Message)
+                    + "</SASABM:SoapExceptionMessage><SASABM:SoapExceptionDetails>" + SecurityElementEscape(fault.Details) + "</SASABM:SoapExceptionDetails></SASABM:SoapExceptionDetailedMessage>";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body><soap:Fault>"
+                + "<faultcode>soap:Server</faultcode><faultstring>" + SecurityElementEscape(fault.Message) + "</faultstring>"
+                + "<detail>" + SecurityElementEscape(detail) + "</detail></soap:Fault></soap:Body></soap:Envelope>";
+        }
+
+        private static string SecurityElementEscape(string text)
+        {
+            return System.Security.SecurityElement.Escape(text ?? "");
+        }
+    }
+}
