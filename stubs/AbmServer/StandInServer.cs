@@ -59,6 +59,9 @@ namespace AbmServer
         private Thread m_Thread;
 
         public readonly ItemStore Store = new ItemStore();
+
+        /// <summary>The service registry's entries: name, interface, URL and secured flag.</summary>
+        public readonly List<string[]> Registry = new List<string[]>();
         public readonly List<ReceivedCall> Calls = new List<ReceivedCall>();
 
         public StandInServer(int port, IEnumerable<ServerUser> users)
@@ -68,6 +71,10 @@ namespace AbmServer
             m_Catalog = new OperationCatalog(typeof(garretra.abcm.ClientProxies.ServiceBaseJava).Assembly,
                 typeof(GARRETRA.BI.GARRETRAPlatform.CustomTokenManager.AuthToken).Assembly);
             m_Listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            string root = "http://127.0.0.1:" + port + "/";
+            Registry.Add(new[] { "CPMService", "CPMService SOAP", root + "abm", "false" });
+            Registry.Add(new[] { "CPMContributionServer", "CPM Contribution Server", root + "cpmcs", "false" });
+            Registry.Add(new[] { "SecurityTokenService", "SecurityTokenService", root + "sts/SecurityTokenService", "false" });
         }
 
         public int Port { get; private set; }
@@ -163,6 +170,8 @@ namespace AbmServer
             string operation = op.ShortName(service);
             lock (Calls)
                 Calls.Add(new ReceivedCall { Service = service, Operation = operation, Fields = fields });
+            if (service == "ServiceRegistry")
+                return Envelope(RegistryXml(op));
 
             string userName = CheckSecurity(envelope, ns);
             Func<string, Type, string> answer;
@@ -182,8 +191,36 @@ namespace AbmServer
             }
             if (op.OneWay)
                 return null;
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body>"
-                + ResponseXml(op, answer) + "</soap:Body></soap:Envelope>";
+            return Envelope(ResponseXml(op, answer));
+        }
+
+        private static string Envelope(string body)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body>" + body + "</soap:Body></soap:Envelope>";
+        }
+
+        /// <summary>GetServices: the registry's entries, unsecured, as the registry proxy reads them.</summary>
+        private string RegistryXml(Operation op)
+        {
+            StringBuilder sb = new StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                w.WriteStartElement(op.ResponseName, op.ResponseNamespace);
+                w.WriteStartElement(op.Method.Name + "Result", op.ResponseNamespace);
+                lock (Registry)
+                    foreach (string[] entry in Registry)
+                    {
+                        w.WriteStartElement("Service", op.ResponseNamespace);
+                        w.WriteElementString("Name", op.ResponseNamespace, entry[0]);
+                        w.WriteElementString("Interface", op.ResponseNamespace, entry[1]);
+                        w.WriteElementString("Url", op.ResponseNamespace, entry[2]);
+                        w.WriteElementString("Secured", op.ResponseNamespace, entry[3]);
+                        w.WriteEndElement();
+                    }
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            return sb.ToString();
         }
 
         /// <summary>
