@@ -55,7 +55,18 @@ namespace AbmServer
         private readonly List<ServerUser> m_Users;
         private readonly Dictionary<string, string> m_ClientKeys = new Dictionary<string, string>();
         private readonly Dictionary<string, ServerUser> m_Tickets = new Dictionary<string, ServerUser>();
-        private readonly Dictionary<string, KeyValuePair<string, DateTime>> m_Issued = new Dictionary<string, KeyValuePair<string, DateTime>>();
+        private readonly Dictionary<string, Issued> m_Issued = new Dictionary<string, Issued>();
+        private readonly HashSet<string> m_UsedIds = new HashSet<string>();
+
+        /// <summary>A credential the token service issued for a user.</summary>
+        private class Issued
+        {
+            public string Password, User;
+            public DateTime Expires;
+        }
+
+        /// <summary>How long a credential of the token service lives.</summary>
+        public TimeSpan CredentialLifetime = TimeSpan.FromMinutes(10);
         private Thread m_Thread;
 
         public readonly ItemStore Store = new ItemStore();
@@ -150,6 +161,8 @@ namespace AbmServer
         private string Handle(HttpListenerRequest request)
         {
             string service = request.Url.AbsolutePath.TrimEnd('/').Split('/').Last();
+            if (request.HttpMethod == "GET" && request.Url.AbsolutePath == "/GARRETRALogon/login")
+                return "<html><body>signed on</body></html>";
             XmlDocument envelope = new XmlDocument();
             using (StreamReader reader = new StreamReader(request.InputStream, Encoding.UTF8))
                 envelope.LoadXml(reader.ReadToEnd());
@@ -172,6 +185,8 @@ namespace AbmServer
                 Calls.Add(new ReceivedCall { Service = service, Operation = operation, Fields = fields });
             if (service == "ServiceRegistry")
                 return Envelope(RegistryXml(op));
+            if (service == "SecurityTokenService")
+                return Envelope(ResponseXml(op, IssueToken(envelope, ns)));
 
             string userName = CheckSecurity(envelope, ns);
             Func<string, Type, string> answer;
@@ -236,14 +251,14 @@ namespace AbmServer
             XmlElement password = (XmlElement)token.SelectSingleNode("wsse:Password", ns);
             if (password != null && password.GetAttribute("Type") == UsernameToken.PasswordDigestType)
             {
-                KeyValuePair<string, DateTime> issued;
+                Issued issued;
                 lock (m_Issued)
-                    if (m_Issued.TryGetValue(name, out issued) && issued.Value > DateTime.UtcNow)
+                    if (m_Issued.TryGetValue(name, out issued) && issued.Expires > DateTime.UtcNow)
                     {
                         byte[] nonce = System.Convert.FromBase64String(token.SelectSingleNode("wsse:Nonce", ns).InnerText);
                         string created = token.SelectSingleNode("wsu:Created", ns).InnerText;
-                        if (UsernameToken.ComputeDigest(nonce, created, issued.Key) == password.InnerText)
-                            return name;
+                        if (UsernameToken.ComputeDigest(nonce, created, issued.Password) == password.InnerText)
+                            return issued.User;
                     }
             }
             else if (password != null)
@@ -256,6 +271,29 @@ namespace AbmServer
                     return name;
             }
             throw new SoapFaultException("ServiceException: the security token of " + name + " is not valid", E_ACCESSDENIED);
+        }
+
+        /// <summary>
+        /// The token service: a credential with a lifetime for a one-time id that the metadata
+        /// stand-in gave out (sealed by it, fresh and not used before); any other is refused.
+        /// </summary>
+        private Func<string, Type, string> IssueToken(XmlDocument envelope, XmlNamespaceManager ns)
+        {
+            string id = envelope.SelectSingleNode("/s:Envelope/s:Header/wsse:Security/wsse:UsernameToken/wsse:Username", ns)?.InnerText ?? "";
+            string[] otp = null;
+            try { otp = new NetworkCredential("", GARRETRAEncryption.Decrypt(id, GARRETRAEncoding.GARRETRA003)).Password.Split('|'); }
+            catch (Exception e) when (e is CryptographicException || e is System.FormatException) { }
+            DateTime given;
+            lock (m_UsedIds)
+                if (otp == null || otp.Length != 4 || otp[0] != "otp" || !DateTime.TryParse(otp[2], null, System.Globalization.DateTimeStyles.RoundtripKind, out given)
+                    || DateTime.UtcNow - given.ToUniversalTime() > TimeSpan.FromMinutes(5) || !m_UsedIds.Add(id))
+                    throw new SoapFaultException("ServiceException: the one-time id is not valid", E_ACCESSDENIED);
+            Issued issued = new Issued { User = otp[1], Password = Guid.NewGuid().ToString("N"), Expires = DateTime.UtcNow + CredentialLifetime };
+            string credential = "cred-" + Guid.NewGuid().ToString("N");
+            lock (m_Issued)
+                m_Issued[credential] = issued;
+            return (name, type) => name == "Username" ? credential : name == "Password" ? issued.Password
+                : XmlConvert.ToString(issued.Expires, XmlDateTimeSerializationMode.Utc);
         }
 
         private void CheckTicket(XmlDocument envelope, XmlNamespaceManager ns)
@@ -276,11 +314,12 @@ namespace AbmServer
             if (operation == "GetServiceKey")
             {
                 string userName = field("userName");
-                if (!m_Users.Any(u => u.Name == userName))
-                    throw new SoapFaultException("Unknown user", "The server has no user " + userName + ".");
+                string account = userName.Length > 0 ? userName : tokenUser;
+                if (!m_Users.Any(u => u.Name == account))
+                    throw new SoapFaultException("Unknown user", "The server has no user " + account + ".");
                 string clientKey = Guid.NewGuid().ToString("N");
                 lock (m_ClientKeys)
-                    m_ClientKeys[clientKey] = userName;
+                    m_ClientKeys[clientKey] = account;
                 value = crypto.Encrypt(field("productKey") + "|" + userName + "|" + clientKey, "1");
             }
             else if (operation == "GetServiceTicket")

@@ -1,5 +1,6 @@
 // Stand-in for the metadata server's COM interop types (object factory, server definition, IOMI
-// and the bridge connection); the metadata server itself is a host program that is not here.
+// and the bridge connection). The metadata server is a host program that is not here: the factory
+// hands out a MetadataConnection that answers from the metadata document (MetadataServer.cs).
 using System;
 using System.Runtime.InteropServices;
 
@@ -56,7 +57,7 @@ namespace GARRETRAObjectManager
 
         public virtual object CreateObjectByServer(string name, bool synchronous, ServerDef serverDef, string login, string password)
         {
-            throw new COMException("No metadata server is configured.", unchecked((int)0x80004005));
+            return MetadataServer.Connect(serverDef.MachineDNSName, serverDef.Port, login, password);
         }
     }
 }

@@ -18,8 +18,12 @@ namespace ClientProxies.Tests
             {
                 new ServerUser(User, Password, "1", "abmadmin@meta"),
                 new ServerUser("analyst", "An4lystPass", "2", "analyst@meta"),
+                new ServerUser("winuser", "W1nPass", "3", "winuser@meta"),
             });
             server.Start();
+            // The setting that points the stand-in metadata's web infrastructure at this server.
+            Environment.SetEnvironmentVariable("ABM_SERVER_HOST", "127.0.0.1");
+            Environment.SetEnvironmentVariable("ABM_SERVER_PORT", server.Port.ToString());
             return server;
         });
 

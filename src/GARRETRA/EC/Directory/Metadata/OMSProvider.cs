@@ -87,8 +87,8 @@ namespace GARRETRA.EC.Directory.Metadata
 		/// <param name="password"> The password used to log on </param>
 		public OMSProvider(string hostname, string port, string userid, string password)
 		{
-			// Create the host list.
-			this.m_HostsAndPorts.Items.Add(new HostPortPair(hostname, port));
+			// Create the host list; hosts and ports may be space-delimited lists.
+			this.m_HostsAndPorts.Populate(hostname, port);
 
 			// The user name decides the authentication mode: null or empty selects integrated
 			// Windows authentication, anything else selects user and password.
@@ -290,8 +290,8 @@ namespace GARRETRA.EC.Directory.Metadata
 			catch(Exception e)
 			{
 				// Only non integrated logins with no user name or one of the two listed COM codes
-				// become an Authentication error; every other failure becomes a generic error
-				// without the inner exception.
+				// become an Authentication error; every other failure becomes a NoProvider error
+				// without the inner exception, so the next host in the list is tried.
 				COMException ce = e as COMException;
 
 				// Only handle failed login due to no creds, invalid credentials (bad pw or user)
@@ -301,7 +301,7 @@ namespace GARRETRA.EC.Directory.Metadata
 					throw new MetadataException(eErrorCode.Authentication, "Credentials required", ce);
 				}
 
-				throw new Exception(new AbcStringAccessor().GetString(ABC_COMMON_STRING_CODE.ABC_IDX_CREATEOMSERROR));
+				throw new MetadataException(eErrorCode.NoProvider, new AbcStringAccessor().GetString(ABC_COMMON_STRING_CODE.ABC_IDX_CREATEOMSERROR));
 			}
 		}
 
