@@ -55,13 +55,12 @@ namespace GARRETRA.EC.Directory.WebServices
             {
                 try
                 {
-                    // The dictionary is created before the fetch so GetServices can fill it; on a
-                    // WebServicesException it is reset to null so the next call fetches again.
-                    // Other exceptions leave a partly filled dictionary that is never refetched.
+                    // The dictionary is created before the fetch so GetServices can fill it; on
+                    // any failure it is reset to null so the next call fetches again.
                     this.m_Services = new StringDictionary();
                     GetServices();
                 }
-                catch (WebServicesException)
+                catch (Exception)
                 {
                     this.m_Services = null;
                     throw;
