@@ -348,7 +348,7 @@ namespace garretra.abcm.ClientProxies {
             return UpdateDimensionMemberAttributeAssociationAttributeHierarchyService(aReq).intValue;
         }
 
-        public string GetDimensionMemberAttributeAssociationsForAttributeForPS(int modelId, int periodId, int scenarioId, int attributeTypeId, int attributeId) {
+        public string GetDimensionMemberAttributeAssociationsForAttributeForPS(int modelId, int periodId, int scenarioId, int attributeId, int attributeTypeId) {
             GetDimensionMemberAttributeAssociationsForAttributeForPSAttributeHierarchyServiceRequest aReq = new GetDimensionMemberAttributeAssociationsForAttributeForPSAttributeHierarchyServiceRequest();
             aReq.modelId = modelId;
             aReq.periodId = periodId;

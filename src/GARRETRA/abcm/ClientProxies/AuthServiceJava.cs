@@ -9,10 +9,10 @@ namespace garretra.abcm.ClientProxies {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="AuthorizationServiceSOAP11Binding", Namespace="http://authorizationservice.webservices.server.abm.solutions.garretra.com")]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public class AuthServiceJava : ServiceBaseJava {
+    public class AuthorizationServiceJava : ServiceBaseJava {
         
         /// <remarks/>
-    	public AuthServiceJava() {
+    	public AuthorizationServiceJava() {
             this.Url = SoapProperties.gServerURL + "AuthorizationService";;
             this.Timeout = SoapProperties.gConnectTimeout;
             System.Net.ICredentials myCred = null;
@@ -48,15 +48,40 @@ namespace garretra.abcm.ClientProxies {
             m_oSoapHeaderHandler = new SoapHeaderHandler();
 
         }
+
+        /// <remarks/>
+        public System.String GetUserRightsForModel(int modelId) {
+            return this.getUserRightsForModel(modelId, true);
+        }
+
+        /// <remarks/>
+        public System.String GetUserNameFromId(string userId) {
+            return this.getUserNameFromId(userId);
+        }
+
+        /// <remarks/>
+        public System.String GetUsers() {
+            return this.getUsers().@return;
+        }
+
+        /// <remarks/>
+        public System.String GetUsersWithCreateModelAuth() {
+            return this.getUsersWithCreateModelAuth().@return;
+        }
+
+        /// <remarks/>
+        public System.String GetGroups(string userId) {
+            return this.getGroupsForUser(userId);
+        }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:GetUsersWithCreateModelAuth", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("m_HeaderValue")]
         [return: System.Xml.Serialization.XmlElementAttribute("GetUsersWithCreateModelAuthResponse", Namespace="http://authorizationservice.webservices.server.abm.solutions.garretra.com")]
-        public GetUsersWithCreateModelAuthResponse GetUsersWithCreateModelAuth() {
+        public GetUsersWithCreateModelAuthResponse getUsersWithCreateModelAuth() {
             try 
             {
-                object[] results = this.Invoke("GetUsersWithCreateModelAuth", new object[0]);
+                object[] results = this.Invoke("getUsersWithCreateModelAuth", new object[0]);
                 return ((GetUsersWithCreateModelAuthResponse)(results[0]));
             }
             catch (System.Web.Services.Protocols.SoapException e)
@@ -459,6 +484,50 @@ namespace garretra.abcm.ClientProxies {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUsersResponse {
+        
+        private string returnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string @return {
+            get {
+                return this.returnField;
+            }
+            set {
+                this.returnField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://authorizationservice.webservices.server.abm.solutions.garretra.com")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class getDomainListResponse {
+        
+        private string returnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string @return {
+            get {
+                return this.returnField;
+            }
+            set {
+                this.returnField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://authorizationservice.webservices.server.abm.solutions.garretra.com")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class getGroupsResponse {
         
         private string returnField;
         
