@@ -1,4 +1,3 @@
-using garretra.abcm.zip.interop;
 
 using System;
 using System.Runtime.InteropServices;

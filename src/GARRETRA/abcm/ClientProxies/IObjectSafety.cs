@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace garretra.abcm.ClientProxies
+{
+	/// <summary>
+	/// The standard COM interface by which a host asks whether a control is safe for scripting
+	/// and initialization; WorkspaceService implements it.
+	/// </summary>
+	[ComImport, Guid("CB5BDC81-93C1-11CF-8F20-00805F2CD064"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	public interface IObjectSafety
+	{
+		[PreserveSig]
+		int GetInterfaceSafetyOptions(ref Guid riid, out int pdwSupportedOptions, out int pdwEnabledOptions);
+
+		[PreserveSig]
+		int SetInterfaceSafetyOptions(ref Guid riid, int dwOptionSetMask, int dwEnabledOptions);
+	}
+}
