@@ -17,12 +17,15 @@ namespace ABCRESHUBLib
         AMERC_REMOTE_PROC_CALL_FAILED = 7,
         IDS_OBJECT_CLASS_EXCEPTION = 8,
         SCM_UNKNOWN_ERROR_WITH_NO_INFO = 9,
-        STR_GENERIC_APPLICATION_ERROR = 10
+        STR_GENERIC_APPLICATION_ERROR = 10,
+        ABC_ERR_INVALID_CHAR_IN_STRING = 11
     }
 
+    // Export.cs casts these codes to ABC_COMMON_STRING_CODE for GetString, so each one has a
+    // string code of its own name and value.
     public enum AbcErrorMessage
     {
-        ABC_ERR_INVALID_CHAR_IN_STRING = 0
+        ABC_ERR_INVALID_CHAR_IN_STRING = (int)ABC_COMMON_STRING_CODE.ABC_ERR_INVALID_CHAR_IN_STRING
     }
 
     [ComImport, Guid("5B0F3C8E-6E57-4B0A-9D8B-1C2F3E4A5B61"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

@@ -1,9 +1,5 @@
 using ABCRESHUBLib;
 using GARRETRA.BI.GARRETRAPlatform.CustomTokenManager;
-using GARRETRACombInterop;
-using SASOMIInterop;
-using SASOManInterop;
-using GARRETRAServiceRegistry;
 using System;
 using System.Data;
 using System.Runtime.InteropServices;

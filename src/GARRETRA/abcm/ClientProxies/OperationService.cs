@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using garretra.abcm.commerr;
 using garretra.abcm.ClientProxies.OfficeImportExport.Import;
 using garretra.abcm.ClientProxies.OfficeImportExport.Export;
 using System.IO;
@@ -262,10 +261,10 @@ namespace garretra.abcm.ClientProxies
                 // when the connection XML holds "TypeOfSurvey" and does not hold "Import".
                 if (strConnectionInfoXML.Contains("TypeOfSurvey") == true && !strConnectionInfoXML.Contains("Import"))
                 {
-                    // A null type means no Excel ProgId is registered on this machine; the error
+                    // A null key means no Excel ProgId is registered on this machine; the error
                     // for that is raised only after the OLE DB test, so an open file or a
                     // connection failure is reported first.
-                    Type oType = Type.GetTypeFromProgID("Excel.Application");
+                    Microsoft.Win32.RegistryKey oType = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application");
                     if (oType == null)
                     {
                         bExcelExist = false;

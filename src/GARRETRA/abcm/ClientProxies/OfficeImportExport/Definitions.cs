@@ -192,6 +192,42 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport
 
 		}	
 
+		// The table and column names as text, as Import reads them.
+		public sealed class OE_Table_Strings
+		{
+			public const string PeriodLevel = nameof(ETable.PeriodLevel);
+			public const string Period = nameof(ETable.Period);
+			public const string ScenarioLevel = nameof(ETable.ScenarioLevel);
+			public const string Scenario = nameof(ETable.Scenario);
+			public const string Module = nameof(ETable.Module);
+			public const string Dimension = nameof(ETable.Dimension);
+			public const string DimensionLevel = nameof(ETable.DimensionLevel);
+			public const string DimensionMember = nameof(ETable.DimensionMember);
+			public const string DimensionOrder = nameof(ETable.DimensionOrder);
+			public const string ValueAttribute = nameof(ETable.ValueAttribute);
+			public const string ValueAttributePeriodicDef = nameof(ETable.ValueAttributePeriodicDef);
+			public const string Driver = nameof(ETable.Driver);
+			public const string CurrencyRate = nameof(ETable.CurrencyRate);
+			public const string Model = nameof(ETable.Model);
+			public const string Account = nameof(ETable.Account);
+			public const string EnteredCostElement = nameof(ETable.EnteredCostElement);
+			public const string Assignment = nameof(ETable.Assignment);
+			public const string AssignmentNonUnique = nameof(ETable.AssignmentNonUnique);
+			public const string ValueAttributeAssociation = nameof(ETable.ValueAttributeAssociation);
+			public const string DimensionAttributeAssociation = nameof(ETable.DimensionAttributeAssociation);
+			public const string PerformanceMeasure = nameof(ETable.PerformanceMeasure);
+			public const string DimMemberValueAttrAssociation = nameof(ETable.DimMemberValueAttrAssociation);
+			public const string DimMemberDimAttrAssociation = nameof(ETable.DimMemberDimAttrAssociation);
+			public const string RollupAccount = nameof(ETable.RollupAccount);
+		}
+
+		public sealed class OE_Column_Strings
+		{
+			public const string Name = nameof(EColumn.Name);
+			public const string Reference = nameof(EColumn.Reference);
+			public const string AdvancedOptions = nameof(EColumn.AdvancedOptions);
+		}
+
 
 
 

@@ -153,7 +153,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport
 
             try
             {
-                if (Type.GetTypeFromProgID(m_provider) == null)
+                if (Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(m_provider) == null)
                 {
                     throw new Exception("IDS_OFFICE_DRIVER_NOT_FOUND"); //For LocalizedString
                 }

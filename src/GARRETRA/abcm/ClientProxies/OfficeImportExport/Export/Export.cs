@@ -72,7 +72,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
             #region HideAppend
             // Runs only for survey configs and only when Excel is registered on the machine;
             // otherwise the workbook is left as OLE DB wrote it.
-            if (configXML.Contains("TypeOfSurvey") && Type.GetTypeFromProgID("Excel.Application") != null)
+            if (configXML.Contains("TypeOfSurvey") && Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application") != null)
             {
                 Microsoft.Office.Interop.Excel.Application oExcel;
                 Microsoft.Office.Interop.Excel.Workbook oBook;
@@ -385,7 +385,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
 			{
                 // File.Exists is checked here because on a first export the workbook may not exist
                 // yet.
-                if (configXML.Contains("TypeOfSurvey") && Type.GetTypeFromProgID("Excel.Application") != null && File.Exists(m_oledbConnInfo.DATASOURCE))
+                if (configXML.Contains("TypeOfSurvey") && Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application") != null && File.Exists(m_oledbConnInfo.DATASOURCE))
                 {
                     Microsoft.Office.Interop.Excel.Application oExcel;
                     Microsoft.Office.Interop.Excel.Workbook oBook;

@@ -1,7 +1,7 @@
 #region Using directives
 
 using System.Collections;
-using garretra.abcm.ClientProxies.OfficeImportExport.Definitions;
+using static garretra.abcm.ClientProxies.OfficeImportExport.Definitions;
 
 #endregion
 

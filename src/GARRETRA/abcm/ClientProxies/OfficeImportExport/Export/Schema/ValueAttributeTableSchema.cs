@@ -2,7 +2,7 @@
 
 using System;
 using System.Collections;
-using garretra.abcm.ClientProxies.OfficeImportExport.Definitions;
+using static garretra.abcm.ClientProxies.OfficeImportExport.Definitions;
 
 #endregion
 
