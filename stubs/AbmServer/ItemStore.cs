@@ -34,7 +34,8 @@ namespace AbmServer
     /// The one generic handler of all ordinary operations. The verb that starts the operation's
     /// name decides what happens: Add/Create/Put store the request's fields as a new item;
     /// Get/Is/... answer from the stored items whose fields match the request's; Update/Set/Rename
-    /// and Delete/Purge act on the items that the request's id fields name; anything else echoes
+    /// and Delete/Purge act on the items that the request's id fields name, by the item's id or, as
+    /// a key, by the item's own id fields holding the same values; anything else echoes
     /// the request. Each answer field is filled by its name and type.
     /// </summary>
     public class ItemStore
@@ -81,9 +82,9 @@ namespace AbmServer
                 if (UpdateVerbs.Contains(verb) || DeleteVerbs.Contains(verb))
                 {
                     List<Item> targets = OfKind(all, operation).Where(i => NamedById(i, fields)).ToList();
-                    if (targets.Count == 0 && verb == "purge")
-                        targets = OfKind(all, operation).Where(i => SharesValues(i, fields)).ToList();
-                    else if (targets.Count == 0)
+                    if (targets.Count == 0)
+                        targets = OfKind(all, operation).Where(i => (verb == "purge" || KeyedBy(i, fields)) && SharesValues(i, fields)).ToList();
+                    if (targets.Count == 0 && verb != "purge")
                         throw new ItemNotFoundException("No item of " + service + " is named by the ids of " + operation + ".");
                     if (DeleteVerbs.Contains(verb))
                     {
@@ -130,6 +131,13 @@ namespace AbmServer
         static bool NamedById(Item item, Dictionary<string, string> fields)
         {
             return fields.Any(f => IsIdOf(item, f));
+        }
+
+        /// <summary>The item holds every id field of the request, so those ids name it together as a key.</summary>
+        static bool KeyedBy(Item item, Dictionary<string, string> fields)
+        {
+            List<string> ids = fields.Keys.Where(k => k.EndsWith("id", StringComparison.OrdinalIgnoreCase)).ToList();
+            return ids.Count > 0 && ids.All(item.Fields.ContainsKey);
         }
 
         static int FirstNumber(Dictionary<string, string> fields)
