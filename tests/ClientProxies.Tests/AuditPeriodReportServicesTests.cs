@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Web.Services.Protocols;
 using System.Xml;
@@ -8,9 +9,18 @@ using Xunit;
 
 namespace ClientProxies.Tests
 {
-    /// <summary>AuditService and PeriodScenarioService.</summary>
+    /// <summary>AuditService, PeriodScenarioService, PropertyService, ReportService, PerfMeasureService and SystemInfoService.</summary>
     public class AuditPeriodReportServicesTests
     {
+        /// <summary>An item the server already holds, as data from an earlier session; returns its id.</summary>
+        static int Held(string service, string operation, params string[] namesAndValues)
+        {
+            List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+                fields.Add(new KeyValuePair<string, string>(namesAndValues[i], namesAndValues[i + 1]));
+            return int.Parse(StandIn.Server.Store.Handle(service, operation, fields)("id", typeof(int)));
+        }
+
         static string Part(Exception e, string element)
         {
             XmlDocument message = new XmlDocument();
@@ -67,6 +77,78 @@ namespace ClientProxies.Tests
             Assert.IsNotType<SoapException>(e);
             Assert.Equal("Item not found", Part(e, "SoapExceptionMessage"));
             Assert.Contains("deleteModelPeriodScenario", Part(e, "SoapExceptionDetails"));
+        }
+
+        [Fact]
+        public void PropertiesAreAnsweredForTheModelAsked()
+        {
+            Held("PropertyService", "AddProperty", "modelId", "61", "name", "Colour");
+            LogonService logon = StandIn.Logon();
+            PropertyService properties = new PropertyService();
+            Assert.Contains("Colour", properties.GetAllProperties(61));
+            Assert.DoesNotContain("Colour", properties.GetAllProperties(62));
+            logon.Logout();
+        }
+
+        [Fact]
+        public void PropertyServiceReportsAnUnreachableServerAsAGenericError()
+        {
+            LogonService logon = StandIn.Logon();
+            new clsSoapProperties { ServerURL = "http://127.0.0.1:" + StandInServer.FreePort() + "/abm/" };
+            try
+            {
+                Exception e = Assert.ThrowsAny<Exception>(() => new PropertyService().GetAllProperties(61));
+                Assert.Equal("STR_GENERIC_APPLICATION_ERROR", Part(e, "SoapExceptionMessage"));
+            }
+            finally
+            {
+                new clsSoapProperties { ServerURL = StandIn.Server.BaseUrl };
+                logon.Logout();
+            }
+        }
+
+        [Fact]
+        public void CreatingAnInfoMapWritesItsNameIntoTheRefArgument()
+        {
+            LogonService logon = StandIn.Logon();
+            string infoMapName = "";
+            new ReportService().CreateGARRETRAInfoMapForAccounts("Retail", "71", "Foundation", "/Maps", "ABMLIB", "SASApp - Logical", "SASApp", ref infoMapName);
+            Assert.Contains("Retail", infoMapName);
+            Assert.Equal("71", StandIn.LastCall("CreateGARRETRAInfoMapForAccounts")["modelId"]);
+            logon.Logout();
+        }
+
+        [Fact]
+        public void UpdatedItemsOfAnAccountAreReadBackAndDeleted()
+        {
+            int id = Held("PerfMeasureService", "AddItem", "modelId", "81", "periodId", "1", "scenarioId", "2", "accountId", "8100");
+            LogonService logon = StandIn.Logon();
+            PerfMeasureService measures = new PerfMeasureService();
+            string fields = "<Fields target=\"95\"/>";
+            Assert.Contains("target", measures.UpdateItems(81, 1, 2, 8100, ref fields));
+            Assert.Contains("target", measures.GetAllItemsForAccount(81, 1, 2, 8100));
+            Assert.Equal(1, measures.DeleteItem(81, 1, 2, id));
+            Assert.DoesNotContain("target", measures.GetAllItemsForAccount(81, 1, 2, 8100));
+            logon.Logout();
+        }
+
+        [Fact]
+        public void DeleteItemOfAMissingItemFailsInsteadOfReturningOne()
+        {
+            LogonService logon = StandIn.Logon();
+            Assert.Throws<SoapException>(() => new PerfMeasureService().DeleteItem(81, 1, 2, 999999));
+            logon.Logout();
+        }
+
+        [Fact]
+        public void LibrariesAreAnsweredForTheRepositoryAndServerAsked()
+        {
+            Held("SystemInfoService", "AddLibrary", "repName", "Foundation", "appServerId", "A5.AV01", "name", "ABMLIB");
+            LogonService logon = StandIn.Logon();
+            SystemInfoService info = new SystemInfoService();
+            Assert.Contains("ABMLIB", info.GetBILibraries("Foundation", "A5.AV01"));
+            Assert.DoesNotContain("ABMLIB", info.GetBILibraries("Foundation", "A5.AV02"));
+            logon.Logout();
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Resources;
-using garretra.abcm.commerr;
 using ABCRESHUBLib;
 
 namespace garretra.abcm.ClientProxies

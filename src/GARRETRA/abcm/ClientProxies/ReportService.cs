@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using garretra.abcm.commerr;
 using ABCRESHUBLib;
 
 namespace garretra.abcm.ClientProxies
