@@ -1,7 +1,7 @@
 // Stand-in for the Microsoft Excel interop types (Microsoft.Office.Interop.Excel) that Export.cs
 // names. There is no Excel here: the types only let the code compile, and creating the application
 // fails as it does on a machine without Excel (class not registered). Export runs these lines only
-// when Type.GetTypeFromProgID("Excel.Application") finds Excel.
+// when the Excel.Application ProgId is registered.
 using System.Collections;
 using System.Runtime.InteropServices;
 
