@@ -44,6 +44,18 @@ namespace ClientProxies.Tests
         }
 
         [Fact]
+        public void ValidateDimMemberAttributeAssociationSendsTheMemberAndDimensionInTheInterfacesOrder()
+        {
+            LogonService logon = StandIn.Logon();
+            _AttributeHierarchyService attributes = new AttributeHierarchyService();
+            attributes.ValidateDimMemberAttributeAssociation(61, 8001, 800, 5, 6);
+            ReceivedCall call = StandIn.LastCall("ValidateDimMemberAttributeAssociation");
+            Assert.Equal("8001", call["dimMemberId"]);
+            Assert.Equal("800", call["dimensionId"]);
+            logon.Logout();
+        }
+
+        [Fact]
         public void AttributesAddedToAccountsAreInTheirUnion()
         {
             LogonService logon = StandIn.Logon();

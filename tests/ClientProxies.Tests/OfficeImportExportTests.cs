@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using garretra.abcm.ClientProxies;
 using garretra.abcm.ClientProxies.OfficeImportExport;
+using garretra.abcm.ClientProxies.OfficeImportExport.Export.Schema;
 using garretra.abcm.ClientProxies.OfficeImportExport.Import;
 using Xunit;
 

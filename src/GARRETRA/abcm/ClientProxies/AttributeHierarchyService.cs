@@ -529,7 +529,7 @@ namespace garretra.abcm.ClientProxies
             }
         }
 
-        public string ValidateDimMemberAttributeAssociation(int modelId, int dimensionId, int dimMemberId, int attributeId, int attributeTypeId)
+        public string ValidateDimMemberAttributeAssociation(int modelId, int dimMemberId, int dimensionId, int attributeId, int attributeTypeId)
         {
             try
             {

@@ -70,17 +70,29 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export.Schema
 			EnteredCostElementTableSchema elass = new EnteredCostElementTableSchema();
 			elass.AddSchema(m_hashTablesSchemaMap);
 
+			ExternalUnitTableSchema eu = new ExternalUnitTableSchema();
+			eu.AddSchema(m_hashTablesSchemaMap);
+
 			ModelTableSchema model = new ModelTableSchema();
 			model.AddSchema(m_hashTablesSchemaMap);
 
 			ModuleTableSchema module = new ModuleTableSchema();
 			module.AddSchema(m_hashTablesSchemaMap);
 
+			MultiStageContributionTableSchema msc = new MultiStageContributionTableSchema();
+			msc.AddSchema(m_hashTablesSchemaMap);
+
+			PerformanceMeasureTableSchema pm = new PerformanceMeasureTableSchema();
+			pm.AddSchema(m_hashTablesSchemaMap);
+
 			PeriodLevelTableSchema pl = new PeriodLevelTableSchema();
 			pl.AddSchema(m_hashTablesSchemaMap);
 
 			PeriodTableSchema pe = new PeriodTableSchema();
 			pe.AddSchema(m_hashTablesSchemaMap);
+
+			ResourceContributionTableSchema rc = new ResourceContributionTableSchema();
+			rc.AddSchema(m_hashTablesSchemaMap);
 
 			RollupAccountTableSchema ra = new RollupAccountTableSchema();
 			ra.AddSchema(m_hashTablesSchemaMap);
