@@ -1,3 +1,5 @@
+// Part of the stand-in application server (see Program.cs): the store that keeps what the
+// calls add and answers what later calls ask of it.
 using System;
 using System.Collections.Generic;
 using System.Linq;

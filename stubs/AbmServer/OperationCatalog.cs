@@ -1,3 +1,5 @@
+// Part of the stand-in application server (see Program.cs): the operations it serves, read by
+// reflection from the client's proxy classes.
 using System;
 using System.Collections.Generic;
 using System.Linq;

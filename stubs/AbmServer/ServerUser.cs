@@ -1,3 +1,4 @@
+// Part of the stand-in application server (see Program.cs): its users, read from users.txt.
 using System.Collections.Generic;
 using System.IO;
 

@@ -1,3 +1,5 @@
+// Part of the stand-in application server (see Program.cs): the HTTP listener, its security,
+// ticket and logon checks, the registry and token service, and the SOAP faults.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +20,8 @@ namespace AbmServer
     public class ReceivedCall
     {
         public string Service, Operation;
+        /// <summary>The user whose service ticket came in the call's LogonHeader.</summary>
+        public string TicketUser;
         public IList<KeyValuePair<string, string>> Fields;
 
         public string this[string field]
@@ -181,8 +185,9 @@ namespace AbmServer
                 foreach (XmlElement child in first.ChildNodes.OfType<XmlElement>())
                     fields.Add(new KeyValuePair<string, string>(child.LocalName, child.HasChildNodes && child.FirstChild is XmlElement ? child.InnerXml : child.InnerText));
             string operation = op.ShortName(service);
+            ReceivedCall call = new ReceivedCall { Service = service, Operation = operation, Fields = fields };
             lock (Calls)
-                Calls.Add(new ReceivedCall { Service = service, Operation = operation, Fields = fields });
+                Calls.Add(call);
             if (service == "ServiceRegistry")
                 return Envelope(RegistryXml(op));
             if (service == "SecurityTokenService")
@@ -194,7 +199,7 @@ namespace AbmServer
                 answer = Logon(operation, fields, userName);
             else
             {
-                CheckTicket(envelope, ns);
+                call.TicketUser = CheckTicket(envelope, ns).Name;
                 try
                 {
                     answer = Store.Handle(service, operation, fields);
@@ -296,12 +301,13 @@ namespace AbmServer
                 : XmlConvert.ToString(issued.Expires, XmlDateTimeSerializationMode.Utc);
         }
 
-        private void CheckTicket(XmlDocument envelope, XmlNamespaceManager ns)
+        private ServerUser CheckTicket(XmlDocument envelope, XmlNamespaceManager ns)
         {
             XmlNode ticket = envelope.SelectSingleNode("/s:Envelope/s:Header/*[local-name()='LogonHeader']/*[local-name()='ServiceTicket']", ns);
+            ServerUser user;
             lock (m_Tickets)
-                if (ticket != null && m_Tickets.ContainsKey(ticket.InnerText))
-                    return;
+                if (ticket != null && m_Tickets.TryGetValue(ticket.InnerText, out user))
+                    return user;
             throw new SoapFaultException("ServiceException: no valid service ticket", E_ACCESSDENIED);
         }
 

@@ -112,7 +112,7 @@ namespace ClientProxies.Tests
         {
             LogonService logon = StandIn.Logon();
             string infoMapName = "";
-            new ReportService().CreateGARRETRAInfoMapForAccounts("Retail", "71", "Foundation", "/Maps", "ABMLIB", "SASApp - Logical", "SASApp", ref infoMapName);
+            new ReportService().CreateGARRETRAInfoMapForAccounts("Retail", "71", "Foundation", "/Maps", "ABMLIB", "AppHost - Logical", "AppHost", ref infoMapName);
             Assert.Contains("Retail", infoMapName);
             Assert.Equal("71", StandIn.LastCall("CreateGARRETRAInfoMapForAccounts")["modelId"]);
             logon.Logout();

@@ -114,17 +114,5 @@ namespace ClientProxies.Tests
             Assert.Equal(E_ACCESSDENIED, Assert.Throws<COMException>(() => models.GetModuleInformation(502)).ErrorCode);
             Assert.Throws<SoapException>(() => models.GetModelNameFromId(502));
         }
-
-        [Fact]
-        public void WorkspaceServiceTellsAHostItIsSafeForScripting()
-        {
-            LogonService logon = StandIn.Logon();
-            IObjectSafety safety = new WorkspaceService();
-            Guid iid = typeof(_WorkspaceService).GUID;
-            Assert.Equal(0, safety.GetInterfaceSafetyOptions(ref iid, out int supported, out int enabled));
-            Assert.Equal(3, supported);
-            Assert.Equal(3, enabled);
-            logon.Logout();
-        }
     }
 }

@@ -23,7 +23,7 @@ namespace ClientProxies.Tests
             CurrencyService currency = new CurrencyService();
             currency.PutUpdatesIntoDatabase("<Currency code=\"JPY\"/>");
             Assert.Contains("JPY", currency.GetAllCurrencyInfo());
-            Assert.Equal(new LogonHeader().ServiceTicket, currency.HeaderValue.ServiceTicket);
+            Assert.Equal("analyst", StandIn.LastCall("GetAllCurrencyInfo").TicketUser);
             logon.Logout();
         }
 

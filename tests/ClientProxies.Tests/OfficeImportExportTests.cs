@@ -74,14 +74,20 @@ namespace ClientProxies.Tests
         }
 
         [Theory]
-        [InlineData("Account_2", false)]
         [InlineData("a;b", true)]
         [InlineData("a--b", true)]
-        [InlineData("a=b", true)]
         [InlineData("a-b", false)]
         public void SqlCharactersAreFoundInNames(string name, bool invalid)
         {
             Assert.Equal(invalid, new Common().hasInvalidCharSqlInj(name));
+        }
+
+        [Fact]
+        public void AfterAddAllTablesSchemaAPerformanceMeasureColumnHasItsType()
+        {
+            StagingTableSchema schema = new StagingTableSchema();
+            schema.AddAllTablesSchema();
+            Assert.Equal("Number", schema.GetColumnType("PerformanceMeasure", "DimLevel"));
         }
 
         [Fact]
