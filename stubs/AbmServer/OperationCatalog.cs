@@ -19,6 +19,8 @@ namespace AbmServer
         public bool OneWay;
         public string RequestName, RequestNamespace;
         public string ResponseName, ResponseNamespace;
+        /// <summary>The element that holds the return value.</summary>
+        public string ResultName;
 
         /// <summary>The operation's name without the service suffix the Bare proxies add.</summary>
         public string ShortName(string service)
@@ -55,6 +57,8 @@ namespace AbmServer
             Operation op = new Operation { Method = method, Action = soap.Action, OneWay = soap.OneWay };
             op.Bare = soap.ParameterStyle == SoapParameterStyle.Bare;
             ParameterInfo[] inputs = method.GetParameters().Where(p => !p.IsOut && p.GetCustomAttribute<XmlIgnoreAttribute>() == null).ToArray();
+            XmlElementAttribute ret = method.ReturnParameter.GetCustomAttribute<XmlElementAttribute>();
+            op.ResultName = string.IsNullOrEmpty(ret?.ElementName) ? method.Name + "Result" : ret.ElementName;
             if (op.Bare)
             {
                 if (inputs.Length > 0)
@@ -63,8 +67,7 @@ namespace AbmServer
                     op.RequestName = string.IsNullOrEmpty(element?.ElementName) ? inputs[0].Name : element.ElementName;
                     op.RequestNamespace = element?.Namespace ?? defaultNs;
                 }
-                XmlElementAttribute ret = method.ReturnParameter.GetCustomAttribute<XmlElementAttribute>();
-                op.ResponseName = string.IsNullOrEmpty(ret?.ElementName) ? method.Name + "Result" : ret.ElementName;
+                op.ResponseName = op.ResultName;
                 op.ResponseNamespace = ret?.Namespace ?? defaultNs;
             }
             else

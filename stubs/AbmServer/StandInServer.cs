@@ -48,9 +48,9 @@ namespace AbmServer
     /// </summary>
     public class StandInServer : IDisposable
     {
-        const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
-        const string WsseNs = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
-        const string WsuNs = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
+        const string SoapNs = Microsoft.Web.Services3.SoapEnvelope.SoapNamespace;
+        const string WsseNs = Microsoft.Web.Services3.Security.Security.WsseNamespace;
+        const string WsuNs = UsernameToken.WsuNamespace;
         const string FaultNs = "http://www.garretra.com/xml/schema/abm-svcs/fault";
         const int E_ACCESSDENIED = unchecked((int)0x80070005);
 
@@ -196,7 +196,7 @@ namespace AbmServer
             string userName = CheckSecurity(envelope, ns);
             Func<string, Type, string> answer;
             if (service == "LogonService")
-                answer = Logon(operation, fields, userName);
+                answer = Logon(call, userName);
             else
             {
                 call.TicketUser = CheckTicket(envelope, ns).Name;
@@ -226,7 +226,7 @@ namespace AbmServer
             using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
             {
                 w.WriteStartElement(op.ResponseName, op.ResponseNamespace);
-                w.WriteStartElement(op.Method.Name + "Result", op.ResponseNamespace);
+                w.WriteStartElement(op.ResultName, op.ResponseNamespace);
                 lock (Registry)
                     foreach (string[] entry in Registry)
                     {
@@ -312,9 +312,10 @@ namespace AbmServer
         }
 
         /// <summary>The logon protocol: service key, service ticket, release.</summary>
-        private Func<string, Type, string> Logon(string operation, List<KeyValuePair<string, string>> fields, string tokenUser)
+        private Func<string, Type, string> Logon(ReceivedCall call, string tokenUser)
         {
-            Func<string, string> field = n => fields.Where(f => f.Key == n).Select(f => f.Value).FirstOrDefault() ?? "";
+            string operation = call.Operation;
+            Func<string, string> field = n => call[n] ?? "";
             OESCRIPTUTILSLib.OeExpandoClass crypto = new OESCRIPTUTILSLib.OeExpandoClass();
             string value;
             if (operation == "GetServiceKey")
@@ -399,9 +400,7 @@ namespace AbmServer
                 w.WriteStartElement(op.ResponseName, op.ResponseNamespace);
                 if (method.ReturnType != typeof(void))
                 {
-                    XmlElementAttribute ret = method.ReturnParameter.GetCustomAttribute<XmlElementAttribute>();
-                    string name = string.IsNullOrEmpty(ret?.ElementName) ? method.Name + "Result" : ret.ElementName;
-                    w.WriteElementString(name, op.ResponseNamespace, answer(name, method.ReturnType));
+                    w.WriteElementString(op.ResultName, op.ResponseNamespace, answer(op.ResultName, method.ReturnType));
                 }
                 foreach (ParameterInfo p in method.GetParameters().Where(p => p.ParameterType.IsByRef && p.GetCustomAttribute<XmlIgnoreAttribute>() == null))
                     w.WriteElementString(p.Name, op.ResponseNamespace, answer(p.Name, p.ParameterType.GetElementType()));
@@ -433,9 +432,8 @@ namespace AbmServer
                 ? "<HRESULT value=\"" + fault.HResult2.Value + "\"/>"
                 : "<SASABM:SoapExceptionDetailedMessage xmlns:SASABM=\"" + FaultNs + "\"><SASABM:SoapExceptionMessage>" + SecurityElementEscape(fault.Message)
                     + "</SASABM:SoapExceptionMessage><SASABM:SoapExceptionDetails>" + SecurityElementEscape(fault.Details) + "</SASABM:SoapExceptionDetails></SASABM:SoapExceptionDetailedMessage>";
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body><soap:Fault>"
-                + "<faultcode>soap:Server</faultcode><faultstring>" + SecurityElementEscape(fault.Message) + "</faultstring>"
-                + "<detail>" + SecurityElementEscape(detail) + "</detail></soap:Fault></soap:Body></soap:Envelope>";
+            return Envelope("<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + SecurityElementEscape(fault.Message) + "</faultstring>"
+                + "<detail>" + SecurityElementEscape(detail) + "</detail></soap:Fault>");
         }
 
         private static string SecurityElementEscape(string text)
