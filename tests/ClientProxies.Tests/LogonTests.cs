@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Runtime.CompilerServices;
 using System.Web.Services.Protocols;
 using garretra.abcm.ClientProxies;
 using Xunit;
@@ -25,6 +27,44 @@ namespace ClientProxies.Tests
             Assert.Contains("JPY", currency.GetAllCurrencyInfo());
             Assert.Equal("analyst", StandIn.LastCall("GetAllCurrencyInfo").TicketUser);
             logon.Logout();
+        }
+
+        [Fact]
+        public void APlainUserNameIsEachProxysCredential()
+        {
+            StandIn.Logon().Logout();
+            LogonServiceJava logonProxy = new LogonServiceJava();
+            int role = 0;
+            string preferences = "", message = "", userId = "", metadataUser = "";
+            logonProxy.Logon("ABM", "Default", StandIn.User, StandIn.Password, ref role, ref preferences, ref message, ref userId, ref metadataUser);
+            foreach (Type type in typeof(ServiceBaseJava).Assembly.GetTypes())
+            {
+                if (!type.IsSubclassOf(typeof(ServiceBaseJava)) || type.GetConstructor(Type.EmptyTypes) == null) continue;
+                ServiceBaseJava proxy = type == typeof(LogonServiceJava) ? logonProxy : (ServiceBaseJava)Activator.CreateInstance(type);
+                NetworkCredential credential = proxy.Credentials == null ? null : proxy.Credentials.GetCredential(new Uri(proxy.Url), "Basic");
+                Assert.True(credential != null, type.Name + " has no credential");
+                Assert.Equal(StandIn.User, credential.UserName);
+                Assert.Equal(StandIn.Password, credential.Password);
+            }
+            logonProxy.Logout();
+        }
+
+        [Fact]
+        public void AProxyThatIsNoLongerUsedIsCollected()
+        {
+            LogonService logon = StandIn.Logon();
+            WeakReference proxy = NewProxy();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+            Assert.False(proxy.IsAlive);
+            logon.Logout();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static WeakReference NewProxy()
+        {
+            return new WeakReference(new CurrencyServiceJava());
         }
 
         [Fact]

@@ -26,6 +26,11 @@ namespace garretra.abcm.ClientProxies {
                         SoapProperties.gAuthUser.Substring(index + 1),SoapProperties.gAuthPassword, domain);
                     Credentials = myCred;
                 }
+                else
+                {
+                    myCred = new System.Net.NetworkCredential(SoapProperties.gAuthUser, SoapProperties.gAuthPassword);
+                    Credentials = myCred;
+                }
             }
             else 
             {

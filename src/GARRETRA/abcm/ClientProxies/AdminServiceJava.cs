@@ -28,6 +28,11 @@ namespace garretra.abcm.ClientProxies {
                     myCred = new System.Net.NetworkCredential(userName, SoapProperties.gAuthPassword, domainName);
                     this.Credentials = myCred;
                 }
+                else
+                {
+                    myCred = new System.Net.NetworkCredential(SoapProperties.gAuthUser, SoapProperties.gAuthPassword);
+                    this.Credentials = myCred;
+                }
             }
             else
             {

@@ -23,6 +23,9 @@ namespace garretra.abcm.ClientProxies {
 					String aDomain = SoapProperties.gAuthUser.Substring(0, nDomain );
 					credsToUse = new System.Net.NetworkCredential(SoapProperties.gAuthUser.Substring(nDomain + 1), SoapProperties.gAuthPassword, aDomain);
 					this.Credentials = credsToUse;
+				} else {
+					credsToUse = new System.Net.NetworkCredential(SoapProperties.gAuthUser, SoapProperties.gAuthPassword);
+					this.Credentials = credsToUse;
 				}
 			}
 			else{

@@ -84,6 +84,11 @@ namespace garretra.abcm.ClientProxies
                         credential = new NetworkCredential(strUser.Substring(indexofSlash + 1), strPassword, domain);
                         Credentials = credential;
                     }
+                    else
+                    {
+                        credential = new NetworkCredential(strUser, strPassword);
+                        Credentials = credential;
+                    }
                 }
                 else
                 {

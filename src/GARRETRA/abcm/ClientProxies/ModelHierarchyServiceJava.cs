@@ -32,6 +32,11 @@ namespace garretra.abcm.ClientProxies {
                     cred = new System.Net.NetworkCredential(SoapProperties.gAuthUser.Substring(nPosBackSlash + 1), SoapProperties.gAuthPassword, domain_name);
                     this.Credentials=cred; //for NTLM authentication
                 }
+                else
+                {
+                    cred = new System.Net.NetworkCredential(SoapProperties.gAuthUser, SoapProperties.gAuthPassword);
+                    this.Credentials=cred;
+                }
             }
             else //no user given, use DefaultCredentials
             {

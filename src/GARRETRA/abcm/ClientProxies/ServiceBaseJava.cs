@@ -29,10 +29,11 @@ namespace garretra.abcm.ClientProxies
                 // If the service instance is not instance of LogonService - acquire token.
                 AcquireToken();
             }
-            // Register the assembly resolver handler for the entire app domain.
+            // Register the assembly resolver handler for the entire app domain, once: the handler
+            // is static, so removing it first keeps a single registration however many proxies
+            // are created.
             AppDomain currentDomain = AppDomain.CurrentDomain;
-            // Every instance adds another handler to the app domain and none are removed, so the
-            // handler count grows with each proxy created.
+            currentDomain.AssemblyResolve -= new ResolveEventHandler(ResolveAssembly);
             currentDomain.AssemblyResolve += new ResolveEventHandler(ResolveAssembly);
 
 
@@ -63,7 +64,7 @@ namespace garretra.abcm.ClientProxies
             this.SetPolicy(policy);
         }
 
-        public Assembly ResolveAssembly(Object sender, ResolveEventArgs args)
+        public static Assembly ResolveAssembly(Object sender, ResolveEventArgs args)
         {
             string execAssemblyPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // This assumes a Windows path separator. If no backslash is present, i is -1 and

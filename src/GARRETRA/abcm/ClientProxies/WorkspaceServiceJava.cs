@@ -19,6 +19,9 @@ namespace garretra.abcm.ClientProxies.ws {
           pwd = SoapProperties.gAuthPassword;
           gCreds = new System.Net.NetworkCredential(username, pwd, domain);
           this.Credentials = gCreds;
+        } else {
+          gCreds = new System.Net.NetworkCredential(SoapProperties.gAuthUser, SoapProperties.gAuthPassword);
+          this.Credentials = gCreds;
         }
       } else {
         gCreds = System.Net.CredentialCache.DefaultCredentials;
