@@ -57,6 +57,14 @@ namespace ClientProxies.Tests
             workspace.DeleteItem(newId, "Plans 2027", 4, 0);
             Assert.DoesNotContain("Plans 2027", workspace.GetItem(newId));
             logon.Logout();
+
+            // A browser host may not script it as safe for untrusted callers or data.
+            IObjectSafety safety = workspace;
+            Guid iid = typeof(_WorkspaceService).GUID;
+            int supported, enabled;
+            safety.GetInterfaceSafetyOptions(ref iid, out supported, out enabled);
+            Assert.Equal(0, enabled);
+            Assert.NotEqual(0, safety.SetInterfaceSafetyOptions(ref iid, 1, 1));
         }
 
         [Fact]

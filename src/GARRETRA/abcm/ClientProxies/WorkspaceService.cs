@@ -20,6 +20,7 @@ namespace garretra.abcm.ClientProxies
 		private const int INTERFACESAFE_FOR_UNTRUSTED_CALLER = 0x00000001;
 		private const int INTERFACESAFE_FOR_UNTRUSTED_DATA = 0x00000002;
 		private const int S_OK = 0x00000000;
+		private const int E_FAIL = unchecked((int)0x80004005);
 
 		#endregion
 
@@ -34,15 +35,16 @@ namespace garretra.abcm.ClientProxies
 			pdwSupportedOptions = 	INTERFACESAFE_FOR_UNTRUSTED_CALLER | 
 				INTERFACESAFE_FOR_UNTRUSTED_DATA;
 
-			pdwEnabledOptions = INTERFACESAFE_FOR_UNTRUSTED_CALLER | 
-				INTERFACESAFE_FOR_UNTRUSTED_DATA;
+			// The control deletes and updates server data, so it is not safe for untrusted
+			// callers or data: none is enabled, and a host's request to enable one fails.
+			pdwEnabledOptions = 0;
 			return S_OK; 
 		}
 
 		int IObjectSafety.SetInterfaceSafetyOptions(
 			ref Guid riid, int dwOptionSetMask, int dwEnabledOptions)
 		{ 
-			return S_OK; 
+			return ((dwOptionSetMask & dwEnabledOptions) == 0) ? S_OK : E_FAIL; 
 		}
 		
 		#endregion
@@ -50,6 +52,7 @@ namespace garretra.abcm.ClientProxies
 
 		public void Dispose()
 		{
+			javaService.Dispose();
 		}
 
 		public void CreateItem(string bstrXMLItemDef,string userId,ref int newId,string name,int nType)
