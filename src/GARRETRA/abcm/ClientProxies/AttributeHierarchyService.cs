@@ -521,6 +521,11 @@ namespace garretra.abcm.ClientProxies
             {
                 javaService.DeleteAllAttributeAssociationsForDimMemberForPS(modelId, periodId, scenarioId, dimensionId, dimensionMemberId);
             }
+            catch (SoapException soapException)
+            {
+                SOAPErrHelper errHelper = default(SOAPErrHelper);
+                errHelper.RaiseErrorFromSOAP(soapException, "AttributeHierarchyService");
+            }
             catch (Exception exception)
             {
                 AbcStringAccessor abcStringAccessor = new AbcStringAccessor();

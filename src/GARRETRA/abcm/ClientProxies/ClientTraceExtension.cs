@@ -81,7 +81,7 @@ namespace garretra.abcm.ClientProxies
 			if(!clientUtil.IsValidPath(filename))
 				throw new Exception(filename + " path is invalid");
 			
-			FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write);
+			FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			StreamWriter w = new StreamWriter(fs);
 			w.WriteLine("-------- Response at " + DateTime.Now);
 			w.Flush();
@@ -99,7 +99,7 @@ namespace garretra.abcm.ClientProxies
 			if(!clientUtil.IsValidPath(filename))
 				throw new Exception(filename + " path is invalid");	
 			
-			FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write);
+			FileStream fs = new FileStream(filename, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			StreamWriter w = new StreamWriter(fs);
 			w.WriteLine("--------- Request at " + DateTime.Now);
 			w.Flush();

@@ -84,11 +84,14 @@ namespace garretra.abcm.ClientProxies
             {
                 RegistryKey oRegKey;
                 oRegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\GARRETRA Institute Inc.\\GARRETRACostandProfitabilityManagement\\8.4");
-                
+                // A missing key reads as 0, so the app settings below are still read; the key is
+                // closed once its value is read.
+                object oReturnBinaryData = (oRegKey == null) ? 0 : oRegKey.GetValue("ReturnBinaryData", 0);
+                if (oRegKey != null) oRegKey.Close();
 
-                // This cast needs a DWORD registry value; a missing key or another value type
-                // throws, and the empty catch then leaves every setting at its default.
-                if (((int)(oRegKey.GetValue("ReturnBinaryData", 0)) > 0))
+                // This cast needs a DWORD registry value; another value type throws, and the
+                // empty catch then leaves every setting at its default.
+                if (((int)oReturnBinaryData) > 0)
                 {
                     gReturnBinaryData = true;
                 }

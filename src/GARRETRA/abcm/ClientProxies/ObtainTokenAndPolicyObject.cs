@@ -56,8 +56,9 @@ namespace garretra.abcm.ClientProxies
                        Uri url = new Uri(serviceRegistryUrl);
                        string HostName = url.Host;
 
-                       // The handler is added again on each Windows sign-on pass, so after a Clear
-                       // it is attached more than once.
+                       // The handler is removed before it is added, so a Windows sign-on pass after
+                       // a Clear leaves it attached once.
+                       X509CertificateHelper.MetadataInformationRequired -= new EventHandler<MetadataInformationEventArgs>(X509CertificateHelper_MetadataInformationRequired);
                        X509CertificateHelper.MetadataInformationRequired += new EventHandler<MetadataInformationEventArgs>(X509CertificateHelper_MetadataInformationRequired);
                        // Port is passed as text because the provider constructor takes strings,
                        // with empty user name and password.
@@ -96,6 +97,8 @@ namespace garretra.abcm.ClientProxies
                        }
                        catch (Exception ex)
                        {
+                           // A failed login leaves no cached token, so the next call signs in again.
+                           hwcToken = null;
                            // Rethrowing this way resets the stack trace to this line.
                            throw ex;
                        }
@@ -134,8 +137,8 @@ namespace garretra.abcm.ClientProxies
            /// </summary>
            public static void Clear()
            {
-               // The next GetTokenAndPolicy call builds a new token and policy, but timers and
-               // event handlers from earlier calls keep running.
+               // The next GetTokenAndPolicy call builds a new token and policy, but timers from
+               // earlier calls keep running.
                hwcToken = null;
                clientPolicy = null;
            }

@@ -6,8 +6,7 @@ using ABCRESHUBLib;
 namespace garretra.abcm.ClientProxies
 {
 	/// <summary>
-	/// Implements IDisposable so COM or using blocks can release it, but Dispose holds no cleanup,
-	/// because the inner proxy is not disposed here.
+	/// Implements IDisposable so COM or using blocks can release it; Dispose disposes the inner proxy.
 	/// </summary>
 	[Guid("30bfda7e-e2bc-41a9-988a-70373cc9fe9f")]
 	[ProgId("garretra.abcm.ClientProxies.PropertyService")]
@@ -133,6 +132,7 @@ namespace garretra.abcm.ClientProxies
 
 		public void Dispose()
 		{
+			javaService.Dispose();
 		}
 
 		private PropertyServiceJava javaService = new PropertyServiceJava();
