@@ -165,9 +165,9 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                             }
                         }
                         appendSheet.Select(Type.Missing);
-                        // The seventh argument is UserInterfaceOnly; protection applies to users
+                        // The fifth argument is UserInterfaceOnly; protection applies to users
                         // and leaves automation able to edit the sheet.
-                        appendSheet.Protect(misValue, misValue, misValue, misValue, misValue, misValue, true, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                        appendSheet.Protect(misValue, misValue, misValue, misValue, true, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
                     }
                 }
                 catch (Exception ex)
