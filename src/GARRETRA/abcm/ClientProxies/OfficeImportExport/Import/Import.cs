@@ -144,7 +144,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 						OleDbCommand cmd=new OleDbCommand(sqlQuery,dbConn);
 						dbReader=cmd.ExecuteReader();
 
-						dbReader.Read();
+						bool hasRow=dbReader.Read();
 
 						string columnName="";
 
@@ -167,7 +167,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 							{
 								if(columnName.ToLower().CompareTo(Definitions.OE_Column_Strings.Name.ToLower())==0)
 								{
-									if(!dbReader.IsDBNull(i))
+									if(hasRow && !dbReader.IsDBNull(i))
 									{
 										m_modelName=dbReader.GetString(i);
 									}
@@ -176,7 +176,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 
 								if(columnName.ToLower().CompareTo(Definitions.OE_Column_Strings.Reference.ToLower())==0)
 								{
-									if(!dbReader.IsDBNull(i))
+									if(hasRow && !dbReader.IsDBNull(i))
 									{
 										m_modelReference=dbReader.GetString(i);
 									}
