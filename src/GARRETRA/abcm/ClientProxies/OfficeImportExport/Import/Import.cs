@@ -423,7 +423,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 
 										if(string.Compare(defaultTableName, Definitions.OE_Table_Strings.Period, true)==0)
 										{
-											if(dbReader.GetFieldType(i).Equals(typeof(DateTime)))
+											if(dbReader.GetFieldType(i).Equals(typeof(DateTime)) && !dbReader.IsDBNull(i))
 											{
 												DateTime dateVal=dbReader.GetDateTime(i);
 
@@ -435,7 +435,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 											}
 											else
 											{
-												//If its not DateTime, handle as normal type
+												//If its not DateTime or is empty, handle as normal type
 												value= GetColumnValue(dbReader[i]);
 												m_XMLTextWriter.WriteAttributeString(dbReader.GetName(i), value); 										
 											}
