@@ -486,7 +486,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                     }
                 }
 				// OleDbConnection stays open across the drops, the creates and all inserts; it is
-				// closed in the insert step's finally block.
+				// closed in the insert step's finally block, or in the catch below when a step here fails.
 				string strConnection = m_oledbConnInfo.GetOleDbConnectionString();
 				m_oleDbConnection = new OleDbConnection(strConnection);
 				m_oleDbConnection.Open();
@@ -516,6 +516,10 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
 			}
 			catch(Exception ex)
 			{
+				if(m_oleDbConnection != null)
+				{
+					m_oleDbConnection.Close();
+				}
 				throw ex;
 			}
 		}
