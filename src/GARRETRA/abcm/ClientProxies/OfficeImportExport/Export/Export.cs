@@ -80,7 +80,17 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                 object misValue = System.Reflection.Missing.Value;
                 oExcel = new Microsoft.Office.Interop.Excel.Application();
                 oExcel.DisplayAlerts = false;
-                oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                try
+                {
+                    oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                }
+                catch (Exception ex)
+                {
+                    // The workbook did not open, so the finally that quits Excel below is not reached.
+                    oExcel.Quit();
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oExcel);
+                    throw ex;
+                }
                 Dictionary<string,Microsoft.Office.Interop.Excel.Worksheet> sheetList = new Dictionary<string, Microsoft.Office.Interop.Excel.Worksheet>();
                 foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in oBook.Sheets)
                 {
@@ -394,7 +404,17 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                     bool deleteSheetflag = false;
                     oExcel = new Microsoft.Office.Interop.Excel.Application();
                     oExcel.DisplayAlerts = false;
-                    oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                    try
+                    {
+                        oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                    }
+                    catch (Exception ex)
+                    {
+                        // The workbook did not open, so the finally that quits Excel below is not reached.
+                        oExcel.Quit();
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(oExcel);
+                        throw ex;
+                    }
                     Dictionary<string, Microsoft.Office.Interop.Excel.Worksheet> sheetList = new Dictionary<string, Microsoft.Office.Interop.Excel.Worksheet>();
                     foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in oBook.Sheets)
                     {
