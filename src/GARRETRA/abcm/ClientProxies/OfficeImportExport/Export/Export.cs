@@ -669,6 +669,10 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
 				{
 					m_oleDbConnection.Close();
 				}
+				if(m_XMLTextReader != null)
+				{
+					m_XMLTextReader.Close();
+				}
 			}
 		}
 
