@@ -17,7 +17,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport
 		{
 			string strPath = Path.GetTempFileName();
 			string fileExtension = Path.GetExtension (strPath);
-			string zipFile = strPath.Replace (fileExtension,".zip");
+			string zipFile = strPath.Substring (0, strPath.Length - fileExtension.Length) + ".zip";
 
 			if(!clientUtil.IsValidPath(zipFile))
 				throw new Exception(zipFile + " Path is invalid");	

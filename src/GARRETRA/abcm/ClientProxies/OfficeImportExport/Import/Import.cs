@@ -680,7 +680,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 		{
 			//Create local XmlTextWriter temporarily for the file to be compressed.
 			string fileExt=Path.GetExtension(m_xmlZipFilePath);
-			m_xmlFilePath=m_xmlZipFilePath.Replace(fileExt,".xml");
+			m_xmlFilePath=m_xmlZipFilePath.Substring(0,m_xmlZipFilePath.Length-fileExt.Length)+".xml";
 
 			ClientUtilities clientUtils=new ClientUtilities();
 
