@@ -80,7 +80,17 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                 object misValue = System.Reflection.Missing.Value;
                 oExcel = new Microsoft.Office.Interop.Excel.Application();
                 oExcel.DisplayAlerts = false;
-                oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                try
+                {
+                    oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                }
+                catch (Exception ex)
+                {
+                    // The workbook did not open, so the finally that quits Excel below is not reached.
+                    oExcel.Quit();
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oExcel);
+                    throw ex;
+                }
                 Dictionary<string,Microsoft.Office.Interop.Excel.Worksheet> sheetList = new Dictionary<string, Microsoft.Office.Interop.Excel.Worksheet>();
                 foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in oBook.Sheets)
                 {
@@ -165,9 +175,9 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                             }
                         }
                         appendSheet.Select(Type.Missing);
-                        // The seventh argument is UserInterfaceOnly; protection applies to users
+                        // The fifth argument is UserInterfaceOnly; protection applies to users
                         // and leaves automation able to edit the sheet.
-                        appendSheet.Protect(misValue, misValue, misValue, misValue, misValue, misValue, true, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                        appendSheet.Protect(misValue, misValue, misValue, misValue, true, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
                     }
                 }
                 catch (Exception ex)
@@ -394,7 +404,17 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                     bool deleteSheetflag = false;
                     oExcel = new Microsoft.Office.Interop.Excel.Application();
                     oExcel.DisplayAlerts = false;
-                    oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                    try
+                    {
+                        oBook = oExcel.Workbooks.Open(m_oledbConnInfo.DATASOURCE, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue, misValue);
+                    }
+                    catch (Exception ex)
+                    {
+                        // The workbook did not open, so the finally that quits Excel below is not reached.
+                        oExcel.Quit();
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(oExcel);
+                        throw ex;
+                    }
                     Dictionary<string, Microsoft.Office.Interop.Excel.Worksheet> sheetList = new Dictionary<string, Microsoft.Office.Interop.Excel.Worksheet>();
                     foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in oBook.Sheets)
                     {
@@ -486,7 +506,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
                     }
                 }
 				// OleDbConnection stays open across the drops, the creates and all inserts; it is
-				// closed in the insert step's finally block.
+				// closed in the insert step's finally block, or in the catch below when a step here fails.
 				string strConnection = m_oledbConnInfo.GetOleDbConnectionString();
 				m_oleDbConnection = new OleDbConnection(strConnection);
 				m_oleDbConnection.Open();
@@ -516,6 +536,10 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
 			}
 			catch(Exception ex)
 			{
+				if(m_oleDbConnection != null)
+				{
+					m_oleDbConnection.Close();
+				}
 				throw ex;
 			}
 		}
@@ -644,6 +668,10 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Export
 				if(m_oleDbConnection != null)
 				{
 					m_oleDbConnection.Close();
+				}
+				if(m_XMLTextReader != null)
+				{
+					m_XMLTextReader.Close();
 				}
 			}
 		}

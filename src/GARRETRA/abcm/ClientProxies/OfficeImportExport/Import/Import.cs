@@ -144,7 +144,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 						OleDbCommand cmd=new OleDbCommand(sqlQuery,dbConn);
 						dbReader=cmd.ExecuteReader();
 
-						dbReader.Read();
+						bool hasRow=dbReader.Read();
 
 						string columnName="";
 
@@ -167,7 +167,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 							{
 								if(columnName.ToLower().CompareTo(Definitions.OE_Column_Strings.Name.ToLower())==0)
 								{
-									if(!dbReader.IsDBNull(i))
+									if(hasRow && !dbReader.IsDBNull(i))
 									{
 										m_modelName=dbReader.GetString(i);
 									}
@@ -176,7 +176,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 
 								if(columnName.ToLower().CompareTo(Definitions.OE_Column_Strings.Reference.ToLower())==0)
 								{
-									if(!dbReader.IsDBNull(i))
+									if(hasRow && !dbReader.IsDBNull(i))
 									{
 										m_modelReference=dbReader.GetString(i);
 									}
@@ -423,7 +423,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 
 										if(string.Compare(defaultTableName, Definitions.OE_Table_Strings.Period, true)==0)
 										{
-											if(dbReader.GetFieldType(i).Equals(typeof(DateTime)))
+											if(dbReader.GetFieldType(i).Equals(typeof(DateTime)) && !dbReader.IsDBNull(i))
 											{
 												DateTime dateVal=dbReader.GetDateTime(i);
 
@@ -435,7 +435,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 											}
 											else
 											{
-												//If its not DateTime, handle as normal type
+												//If its not DateTime or is empty, handle as normal type
 												value= GetColumnValue(dbReader[i]);
 												m_XMLTextWriter.WriteAttributeString(dbReader.GetName(i), value); 										
 											}
@@ -680,7 +680,7 @@ namespace garretra.abcm.ClientProxies.OfficeImportExport.Import
 		{
 			//Create local XmlTextWriter temporarily for the file to be compressed.
 			string fileExt=Path.GetExtension(m_xmlZipFilePath);
-			m_xmlFilePath=m_xmlZipFilePath.Replace(fileExt,".xml");
+			m_xmlFilePath=m_xmlZipFilePath.Substring(0,m_xmlZipFilePath.Length-fileExt.Length)+".xml";
 
 			ClientUtilities clientUtils=new ClientUtilities();
 
