@@ -83,11 +83,12 @@ namespace ClientProxies.Tests
         }
 
         [Fact]
-        public void AfterAddAllTablesSchemaAPerformanceMeasureColumnHasItsType()
+        public void AfterAddAllTablesSchemaPerformanceMeasureAndResourceContributionColumnsHaveTheirTypes()
         {
             StagingTableSchema schema = new StagingTableSchema();
             schema.AddAllTablesSchema();
             Assert.Equal("Number", schema.GetColumnType("PerformanceMeasure", "DimLevel"));
+            Assert.Equal("Number", schema.GetColumnType("ResourceContribution", "ContribCost"));
         }
 
         [Fact]
