@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using GARRETRA.EC.Directory.Metadata;
 using garretra.abcm.ClientProxies;
 using Xunit;
@@ -39,6 +40,9 @@ namespace ClientProxies.Tests
             provider.Connect();
             Assert.True(provider.IsConnected);
             Assert.StartsWith(Meta1 + ":8561", provider.DisplayName);
+            MetadataException e = Assert.Throws<MetadataException>(() => new OMSProvider("down.example.invalid", "8561", "metauser", "M3taPass").Connect());
+            Assert.Equal(eErrorCode.NoProvider, e.ErrorCode);
+            Assert.IsType<COMException>(e.InnerException);
         }
 
         [Fact]

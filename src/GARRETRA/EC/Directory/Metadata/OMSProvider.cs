@@ -291,7 +291,7 @@ namespace GARRETRA.EC.Directory.Metadata
 			{
 				// Only non integrated logins with no user name or one of the two listed COM codes
 				// become an Authentication error; every other failure becomes a NoProvider error
-				// without the inner exception, so the next host in the list is tried.
+				// that keeps the failure as its inner exception, so the next host in the list is tried.
 				COMException ce = e as COMException;
 
 				// Only handle failed login due to no creds, invalid credentials (bad pw or user)
@@ -301,7 +301,7 @@ namespace GARRETRA.EC.Directory.Metadata
 					throw new MetadataException(eErrorCode.Authentication, "Credentials required", ce);
 				}
 
-				throw new MetadataException(eErrorCode.NoProvider, new AbcStringAccessor().GetString(ABC_COMMON_STRING_CODE.ABC_IDX_CREATEOMSERROR));
+				throw new MetadataException(eErrorCode.NoProvider, new AbcStringAccessor().GetString(ABC_COMMON_STRING_CODE.ABC_IDX_CREATEOMSERROR), e);
 			}
 		}
 
