@@ -296,9 +296,10 @@ namespace GARRETRA.EC.Directory.WebServices
                         }
                         else
                         {
-                            // If the store held exactly one matching certificate and it already
-                            // failed, there is no other to try, so the original error is rethrown.
-                            if (certificates.Count > 0 && certCount == 1)
+                            // If the store held exactly one matching certificate, or several and no
+                            // handler to pick another than the first, and it already failed, there is
+                            // no other to try, so the original error is rethrown.
+                            if (certificates.Count > 0 && (certCount == 1 || (certCount > 1 && X509CertificateRequired == null)))
                             {
                                 throw;
                             }
