@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using GARRETRA.EC.Directory.Metadata;
+using GARRETRA.EC.Directory.Metadata.Utilities;
 using garretra.abcm.ClientProxies;
 using Xunit;
 
@@ -51,6 +53,14 @@ namespace ClientProxies.Tests
             OMSProvider provider = new OMSProvider(Meta2, "8561", "metauser", "M3taPass");
             provider.Connect();
             Assert.Equal(Meta2 + ":8561 " + Meta1 + ":8561", provider.DisplayName);
+        }
+
+        [Fact]
+        public void HostPortPairsThatAreEqualAreFoundInAHashSet()
+        {
+            HashSet<HostPortPair> hosts = new HashSet<HostPortPair> { new HostPortPair(Meta1, 8561) };
+            Assert.Contains(new HostPortPair(Meta1.ToUpperInvariant(), 8561), hosts);
+            Assert.Contains(new HostPortPair("meta1", 8561), hosts);
         }
 
         [Fact]

@@ -108,9 +108,9 @@ namespace GARRETRA.EC.Directory.Metadata.Utilities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// The hash uses the exact host:port text, while Equals ignores case and domain suffix,
-			// so equal pairs can hash differently; keep these out of hash-based collections.
-			return this.ToString().GetHashCode();
+			// Equals ignores case and domain suffix of the host, so only the port, which equal
+			// pairs always share, goes into the hash.
+			return this.Port.GetHashCode();
 		}
 
 		/// <summary>
