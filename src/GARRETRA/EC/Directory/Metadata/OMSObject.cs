@@ -144,12 +144,12 @@ namespace GARRETRA.EC.Directory.Metadata
         internal void ToXML(XmlTextWriter xml)
         {
             xml.WriteStartElement(this.m_ClassName);
-            // The key comparer ignores case, so this also matches an attribute stored as "Id"; an
-            // object that has an id is written as a reference holding only that id, not its full
-            // attribute list.
-            if (Attributes.ContainsKey("id"))
+            // The key is looked up as "Id", the form it is stored in, since the key comparer
+            // follows the current culture; an object that has an id is written as a reference
+            // holding only that id, not its full attribute list.
+            if (Attributes.ContainsKey("Id"))
             {//just write the ObjRef
-                xml.WriteAttributeString("Objref", Attributes["id"]);
+                xml.WriteAttributeString("Objref", Attributes["Id"]);
             }
             else
             {
@@ -291,11 +291,9 @@ namespace GARRETRA.EC.Directory.Metadata
                             for (int x = 0; x < currentAssociation.Objects.Count; x++)
                             {
                                 //we don't want to match null to null (but string.Empty to string.Empty is ok)
-                                if (string.IsNullOrEmpty(currentAssociation.Objects[x].Name) != string.IsNullOrEmpty(pathArray[i]))
+                                if (currentAssociation.Objects[x].Name == null || string.IsNullOrEmpty(currentAssociation.Objects[x].Name) != string.IsNullOrEmpty(pathArray[i]))
                                     continue;
 
-                                // When both names are empty this can still reach a null Name; it
-                                // is safe only when the stored Name is non-null.
                                 if (currentAssociation.Objects[x].Name.ToUpperInvariant() == pathArray[i].ToUpperInvariant())
                                 {
                                     foundIt = true;
@@ -420,16 +418,16 @@ namespace GARRETRA.EC.Directory.Metadata
             // stored instance. It is a plain static Dictionary and has no locking.
             if (s_cachedAttributeKeysAndValues != null)
             {
-                // A null key or value would throw here while caching is on, although AddInternal
-                // is the only other place a null key could fail.
+                // A null key throws here as it would in AddInternal; a null value is stored
+                // without caching, as it is while caching is off.
                 if (!s_cachedAttributeKeysAndValues.ContainsKey(key))
                     s_cachedAttributeKeysAndValues[key] = key;
                 else
                     key = s_cachedAttributeKeysAndValues[key];
 
-                if (!s_cachedAttributeKeysAndValues.ContainsKey(attribute))
+                if (attribute != null && !s_cachedAttributeKeysAndValues.ContainsKey(attribute))
                     s_cachedAttributeKeysAndValues[attribute] = attribute;
-                else
+                else if (attribute != null)
                     attribute = s_cachedAttributeKeysAndValues[attribute];
             }
 
