@@ -118,7 +118,7 @@ namespace GARRETRA.EC.Directory.Metadata.Utilities
 				}
 				if (allAreSame)
 				{
-					return oldPort.ToString(CultureInfo.InvariantCulture);
+					return this.m_items.Count == 0 ? null : oldPort.ToString(CultureInfo.InvariantCulture);
 				}
 				return result.ToString();
 			}
