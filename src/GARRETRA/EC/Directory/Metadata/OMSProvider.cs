@@ -115,7 +115,7 @@ namespace GARRETRA.EC.Directory.Metadata
 			// connection; Initialize never runs after a failure.
 			this.MakeConnection();
 
-			// IsConnected turns true here, before Initialize; Initialize clears it again if
+			// IsConnected turns true here, before Initialize; Initialize disconnects again if
 			// repository or service lookup fails.
 			m_Connection = this.m_iOMI;
 
@@ -457,7 +457,7 @@ namespace GARRETRA.EC.Directory.Metadata
 			}
 			catch (Exception e)
 			{
-				this.m_Connection = null;
+				this.Disconnect();
 
 				// Only UserNotDefined keeps its original exception; everything else becomes the
 				// generic platform registration error.
