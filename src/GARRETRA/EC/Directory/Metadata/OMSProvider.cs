@@ -115,7 +115,7 @@ namespace GARRETRA.EC.Directory.Metadata
 			// connection; Initialize never runs after a failure.
 			this.MakeConnection();
 
-			// IsConnected turns true here, before Initialize; Initialize clears it again if
+			// IsConnected turns true here, before Initialize; Initialize disconnects again if
 			// repository or service lookup fails.
 			m_Connection = this.m_iOMI;
 
@@ -291,7 +291,7 @@ namespace GARRETRA.EC.Directory.Metadata
 			{
 				// Only non integrated logins with no user name or one of the two listed COM codes
 				// become an Authentication error; every other failure becomes a NoProvider error
-				// without the inner exception, so the next host in the list is tried.
+				// that keeps the failure as its inner exception, so the next host in the list is tried.
 				COMException ce = e as COMException;
 
 				// Only handle failed login due to no creds, invalid credentials (bad pw or user)
@@ -301,7 +301,7 @@ namespace GARRETRA.EC.Directory.Metadata
 					throw new MetadataException(eErrorCode.Authentication, "Credentials required", ce);
 				}
 
-				throw new MetadataException(eErrorCode.NoProvider, new AbcStringAccessor().GetString(ABC_COMMON_STRING_CODE.ABC_IDX_CREATEOMSERROR));
+				throw new MetadataException(eErrorCode.NoProvider, new AbcStringAccessor().GetString(ABC_COMMON_STRING_CODE.ABC_IDX_CREATEOMSERROR), e);
 			}
 		}
 
@@ -457,7 +457,7 @@ namespace GARRETRA.EC.Directory.Metadata
 			}
 			catch (Exception e)
 			{
-				this.m_Connection = null;
+				this.Disconnect();
 
 				// Only UserNotDefined keeps its original exception; everything else becomes the
 				// generic platform registration error.
